@@ -19,7 +19,7 @@ namespace NordeLor.DomainLibrary.AcmeHelpdeskDomain
                 throw new ArgumentNullException("lastName");
             }
 
-            return string.Format("{0}.{1}@company.example", firstName, lastName);
+            return string.Format("{0}.{1}@nordelor.com", firstName, lastName);
         }
 
         public static EmailAddressCreator GetInstance()
