@@ -27,6 +27,11 @@ namespace System.Workflow.ComponentModel
         {
             return ActivityExecutionStatus.Closed;
         }
+
+        internal ActivityExecutionStatus ExecuteIn(ActivityExecutionContext executionContext)
+        {
+            return this.Execute(executionContext);
+        }
     }
 
     public sealed class DependencyProperty
@@ -46,6 +51,13 @@ namespace System.Workflow.ComponentModel
 
     public class ActivityExecutionContext
     {
+        /// <summary>
+        /// Runs the activity's Execute with this context at once, on the caller's thread.
+        /// </summary>
+        public ActivityExecutionStatus ExecuteActivity(Activity activity)
+        {
+            return activity.ExecuteIn(this);
+        }
     }
 
     public enum ActivityExecutionStatus
